@@ -12,7 +12,7 @@ namespace Self_adaptive_Chaotic_DE
         [STAThread]
         static void Main(string[] args)
         {
-            string name = args.Length > 0 ? args[0] : "_1_De_Jong";
+            string name = args.Length > 0 ? args[0] : nameof(Properties.Resources._1_De_Jong);
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Form form = new Form();
